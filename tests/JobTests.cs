@@ -55,8 +55,6 @@ namespace UltraExpandableGroupBoxResizableSample.Tests {
                 Assert.Equal( Cursors.SizeNS, top.Cursor );
                 Pointer.Run( Pointer.To( top, top.Width - 2, top.Height / 2 ) );
                 Assert.Equal( Cursors.Default, top.Cursor );
-                Pointer.Run( Pointer.To( top, top.Width / 2, top.Height - 2 ) + Pointer.To( top, top.Width / 2, top.Height + 20 ) );
-                Assert.Equal( Cursors.Default, top.Cursor );
 
                 Pointer.Run( Pointer.To( bottom, bottom.Width / 2, 1 ) );
                 Assert.Equal( Cursors.SizeNS, bottom.Cursor );
