@@ -125,35 +125,35 @@ namespace UltraExpandableGroupBoxResizableSample {
                     // Capture is released so Windows can run its own sizing loop for
                     // WM_SYSCOMMAND. SendMessage returns only when that loop ends, once the mouse
                     // button is released.
-                    NativeCalls.ReleaseCapture( handle );
+                    NativeCalls.ReleaseCapture();
                     NativeCalls.SendMessage( handle, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_E, ref lParam );
                     break;
                 case MousePos.Bottom:
-                    NativeCalls.ReleaseCapture( handle );
+                    NativeCalls.ReleaseCapture();
                     NativeCalls.SendMessage( handle, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_S, ref lParam );
                     break;
                 case MousePos.BottomRight:
-                    NativeCalls.ReleaseCapture( handle );
+                    NativeCalls.ReleaseCapture();
                     NativeCalls.SendMessage( handle, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_SE, ref lParam );
                     break;
                 case MousePos.Left:
-                    NativeCalls.ReleaseCapture( handle );
+                    NativeCalls.ReleaseCapture();
                     NativeCalls.SendMessage( handle, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_W, ref lParam );
                     break;
                 case MousePos.BottomLeft:
-                    NativeCalls.ReleaseCapture( handle );
+                    NativeCalls.ReleaseCapture();
                     NativeCalls.SendMessage( handle, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_SW, ref lParam );
                     break;
                 case MousePos.Top:
-                    NativeCalls.ReleaseCapture( handle );
+                    NativeCalls.ReleaseCapture();
                     NativeCalls.SendMessage( handle, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_N, ref lParam );
                     break;
                 case MousePos.TopRight:
-                    NativeCalls.ReleaseCapture( handle );
+                    NativeCalls.ReleaseCapture();
                     NativeCalls.SendMessage( handle, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_NE, ref lParam );
                     break;
                 case MousePos.TopLeft:
-                    NativeCalls.ReleaseCapture( handle );
+                    NativeCalls.ReleaseCapture();
                     NativeCalls.SendMessage( handle, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_NW, ref lParam );
                     break;
             }
@@ -214,7 +214,7 @@ namespace UltraExpandableGroupBoxResizableSample {
             public static extern int SendMessage( IntPtr hWnd, int msg, int wParam, ref int lParam );
 
             [DllImport( "user32" )]
-            public static extern int ReleaseCapture( IntPtr hwnd );
+            public static extern int ReleaseCapture();
         }
 
         /// <summary>

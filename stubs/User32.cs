@@ -11,10 +11,17 @@ namespace Stubs {
         private const int WM_SYSCOMMAND = 0x112;
         private const int SC_SIZE = 0xF000;
 
-        public static int ReleaseCapture( IntPtr hWnd ) {
-            Control control = Control.FromHandle( hWnd );
-            if( control != null ) control.Capture = false;
+        /// <summary>
+        /// Releases the mouse capture from whichever control of the open forms holds it.
+        /// </summary>
+        public static int ReleaseCapture() {
+            foreach( Form form in Application.OpenForms ) Release( form );
             return 1;
+        }
+
+        private static void Release( Control control ) {
+            if( control.Capture ) control.Capture = false;
+            foreach( Control child in control.Controls ) Release( child );
         }
 
         /// <summary>

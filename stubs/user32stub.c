@@ -32,7 +32,6 @@ int SendMessage( void *hWnd, int msg, int wParam, int *lParam ) {
     return invoke( "SendMessage", args, 3 );
 }
 
-int ReleaseCapture( void *hWnd ) {
-    void *args[] = { &hWnd };
-    return invoke( "ReleaseCapture", args, 1 );
+int ReleaseCapture( void ) {
+    return invoke( "ReleaseCapture", NULL, 0 );
 }
